@@ -6,12 +6,8 @@ namespace Zalnovex.App.Droid {
     /// <summary>
     ///  Registered Resource Types for this Android application and library.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
     public partial class Resource {
         
-        static Resource() {
-            global::Android.Runtime.ResourceIdManager.UpdateIdValues();
-        }
         
         private Resource() {
         }
